@@ -1,0 +1,166 @@
+using System.Drawing;
+using System.Windows.Forms;
+using jalrinia;
+using Xunit;
+
+namespace JALRINIA.Tests
+{
+    public class Pract2Tests : Boxes
+    {
+        private static Pract2 Start()
+        {
+            var form = (Pract2)Program.StartupForm("Pract2");
+            Assert.Same(My.MyProject.Forms.Pract2, form);
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void OpeningFillsTitleLabelAndBox()
+        {
+            var form = Start();
+            Assert.Equal("somying", form.Text);
+            Assert.Equal("ชื่อ นามสกุล", form.LabelName.Text);
+            Assert.Equal("สมหญิง ใจดี", form.TextBox1.Text);
+        }
+
+        [Fact]
+        public void ClicksChangeTitleColourAndName()
+        {
+            var form = Start();
+            Raise(form, "Click");
+            Assert.Equal("สมหญิง", form.Text);
+            Raise(form, "DoubleClick");
+            Assert.Equal(Color.Aqua, form.BackColor);
+            Raise(form.LabelName, "Click");
+            Assert.Equal("ชื่อ-นามสกุล", form.Name);
+        }
+
+        [Fact]
+        public void ShowMessageOpensPract2aWithTheBoxTextAndAgainAfterItIsClosed()
+        {
+            var form = Start();
+            form.TextBox1.Text = "ทดสอบ";
+            form.btnShow.PerformClick();
+            var first = My.MyProject.Forms.Pract2a;
+            Assert.True(first.Visible);
+            Assert.Equal("ทดสอบ", first.Label1.Text);
+            Assert.Equal("สมหญิง ใจดี", form.TextBox1.Text);
+
+            first.Close();
+            form.btnShow.PerformClick();
+            var second = My.MyProject.Forms.Pract2a;
+            Assert.NotSame(first, second);
+            Assert.True(second.Visible);
+            Assert.Equal("สมหญิง ใจดี", second.Label1.Text);
+        }
+
+        [Fact]
+        public void CloseClosesTheForm()
+        {
+            var form = Start();
+            form.btnClose.PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+    }
+
+    public class Pract4Tests : Boxes
+    {
+        private static pract4 Start()
+        {
+            var form = (pract4)Program.StartupForm("pract4");
+            form.Show();
+            return form;
+        }
+
+        [Fact]
+        public void OpeningFillsComboAndList()
+        {
+            var form = Start();
+            Assert.Equal(7, form.ComboBox1.Items.Count);
+            Assert.Equal("การจัดการ", form.ComboBox1.Items[6]);
+            Assert.Equal(5, form.ListBox1.Items.Count);
+        }
+
+        [Fact]
+        public void SelectingShowsTheEntry()
+        {
+            var form = Start();
+            var list = Answer("OK", () => form.ListBox1.SelectedIndex = 3);
+            Assert.Equal("รายการที่เลือกใน List : พละศึกษา", Assert.Single(list).Text);
+            var combo = Answer("OK", () => form.ComboBox1.SelectedIndex = 1);
+            Assert.Equal("รายการที่เลือกใน Combo:ภาษาจีนธุรกิจ", Assert.Single(combo).Text);
+        }
+
+        [Fact]
+        public void DeleteButtonsEmptyTheListOrRemoveTheFirstEntry()
+        {
+            var form = Start();
+            form.Button3.PerformClick();
+            Assert.Equal(4, form.ListBox1.Items.Count);
+            Assert.Equal("เทคโนโลยีสารสนเทศเพื่อการจัดการจัดธุรกิจ", form.ListBox1.Items[0]);
+            form.Button2.PerformClick();
+            Assert.Empty(form.ListBox1.Items);
+            form.Button3.PerformClick();
+            Assert.Empty(form.ListBox1.Items);
+        }
+
+        [Fact]
+        public void CloseButtonClosesTheForm()
+        {
+            var form = Start();
+            form.Button1.PerformClick();
+            Assert.True(form.IsDisposed);
+        }
+    }
+
+    public class Pract8Tests : Boxes
+    {
+        private static Pract8 Start()
+        {
+            var form = (Pract8)Program.StartupForm("Pract8");
+            form.Show();
+            return form;
+        }
+
+        [Theory]
+        [InlineData("Yes", "", "")]
+        [InlineData("No", "สมชาย", "กรุงเทพ")]
+        public void EditEmptiesNameAndAddressOnYes(string answer, string name, string address)
+        {
+            var form = Start();
+            form.TextBox1.Text = "สมชาย";
+            form.TextBox2.Text = "กรุงเทพ";
+            Assert.Single(Answer(answer, form.Button1.PerformClick));
+            Assert.Equal(name, form.TextBox1.Text);
+            Assert.Equal(address, form.TextBox2.Text);
+        }
+
+        [Theory]
+        [InlineData("Yes", true)]
+        [InlineData("No", false)]
+        public void SaveAndQuitCloseOnYes(string answer, bool closed)
+        {
+            var save = Start();
+            Assert.Single(Answer(answer, save.Button2.PerformClick));
+            Assert.Equal(closed, save.IsDisposed);
+            var quit = Start();
+            Assert.Single(Answer(answer, quit.Button4.PerformClick));
+            Assert.Equal(closed, quit.IsDisposed);
+        }
+
+        [Theory]
+        [InlineData("80000", 1)]
+        [InlineData("70000", 0)]
+        public void CalculateShowsSalaryOnlyForSalesAbove70000(string sales, int boxes)
+        {
+            var form = Start();
+            form.TextBox3.Text = "15000";
+            form.TextBox4.Text = sales;
+            var shown = Answer("OK", form.Button3.PerformClick);
+            Assert.Equal(boxes, shown.Count);
+            foreach (var box in shown)
+                Assert.Equal(("รวมเงิน", "เงินเดือน :15000"), box);
+        }
+    }
+}
