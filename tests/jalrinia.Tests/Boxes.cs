@@ -10,8 +10,8 @@ using Xunit;
 namespace JALRINIA.Tests
 {
     /// <summary>
-    /// Answers the message boxes that Interaction.MsgBox opens while an action runs, and closes
-    /// every form a test left open.
+    /// Starts forms as the program does, answers the message boxes that Interaction.MsgBox opens
+    /// while an action runs, and closes every form a test left open.
     /// </summary>
     public abstract class Boxes : IDisposable
     {
@@ -40,6 +40,14 @@ namespace JALRINIA.Tests
                 action();
             }
             return seen;
+        }
+
+        /// <summary>Makes the form as the start does, from its name, and shows it.</summary>
+        protected static T Start<T>(string name) where T : Form
+        {
+            var form = (T)Program.StartupForm(name);
+            form.Show();
+            return form;
         }
 
         /// <summary>Raises a control's own event, such as Click on a form, as a user's mouse would.</summary>

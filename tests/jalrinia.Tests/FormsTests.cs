@@ -9,9 +9,8 @@ namespace JALRINIA.Tests
     {
         private static Pract2 Start()
         {
-            var form = (Pract2)Program.StartupForm("Pract2");
+            var form = Start<Pract2>("Pract2");
             Assert.Same(My.MyProject.Forms.Pract2, form);
-            form.Show();
             return form;
         }
 
@@ -66,17 +65,10 @@ namespace JALRINIA.Tests
 
     public class Pract4Tests : Boxes
     {
-        private static pract4 Start()
-        {
-            var form = (pract4)Program.StartupForm("pract4");
-            form.Show();
-            return form;
-        }
-
         [Fact]
         public void OpeningFillsComboAndList()
         {
-            var form = Start();
+            var form = Start<pract4>("pract4");
             Assert.Equal(7, form.ComboBox1.Items.Count);
             Assert.Equal("การจัดการ", form.ComboBox1.Items[6]);
             Assert.Equal(5, form.ListBox1.Items.Count);
@@ -85,7 +77,7 @@ namespace JALRINIA.Tests
         [Fact]
         public void SelectingShowsTheEntry()
         {
-            var form = Start();
+            var form = Start<pract4>("pract4");
             var list = Answer("OK", () => form.ListBox1.SelectedIndex = 3);
             Assert.Equal("รายการที่เลือกใน List : พละศึกษา", Assert.Single(list).Text);
             var combo = Answer("OK", () => form.ComboBox1.SelectedIndex = 1);
@@ -95,7 +87,7 @@ namespace JALRINIA.Tests
         [Fact]
         public void DeleteButtonsEmptyTheListOrRemoveTheFirstEntry()
         {
-            var form = Start();
+            var form = Start<pract4>("pract4");
             form.Button3.PerformClick();
             Assert.Equal(4, form.ListBox1.Items.Count);
             Assert.Equal("เทคโนโลยีสารสนเทศเพื่อการจัดการจัดธุรกิจ", form.ListBox1.Items[0]);
@@ -108,7 +100,7 @@ namespace JALRINIA.Tests
         [Fact]
         public void CloseButtonClosesTheForm()
         {
-            var form = Start();
+            var form = Start<pract4>("pract4");
             form.Button1.PerformClick();
             Assert.True(form.IsDisposed);
         }
@@ -116,19 +108,12 @@ namespace JALRINIA.Tests
 
     public class Pract8Tests : Boxes
     {
-        private static Pract8 Start()
-        {
-            var form = (Pract8)Program.StartupForm("Pract8");
-            form.Show();
-            return form;
-        }
-
         [Theory]
         [InlineData("Yes", "", "")]
         [InlineData("No", "สมชาย", "กรุงเทพ")]
         public void EditEmptiesNameAndAddressOnYes(string answer, string name, string address)
         {
-            var form = Start();
+            var form = Start<Pract8>("Pract8");
             form.TextBox1.Text = "สมชาย";
             form.TextBox2.Text = "กรุงเทพ";
             Assert.Single(Answer(answer, form.Button1.PerformClick));
@@ -141,10 +126,10 @@ namespace JALRINIA.Tests
         [InlineData("No", false)]
         public void SaveAndQuitCloseOnYes(string answer, bool closed)
         {
-            var save = Start();
+            var save = Start<Pract8>("Pract8");
             Assert.Single(Answer(answer, save.Button2.PerformClick));
             Assert.Equal(closed, save.IsDisposed);
-            var quit = Start();
+            var quit = Start<Pract8>("Pract8");
             Assert.Single(Answer(answer, quit.Button4.PerformClick));
             Assert.Equal(closed, quit.IsDisposed);
         }
@@ -154,7 +139,7 @@ namespace JALRINIA.Tests
         [InlineData("70000", 0)]
         public void CalculateShowsSalaryOnlyForSalesAbove70000(string sales, int boxes)
         {
-            var form = Start();
+            var form = Start<Pract8>("Pract8");
             form.TextBox3.Text = "15000";
             form.TextBox4.Text = sales;
             var shown = Answer("OK", form.Button3.PerformClick);
