@@ -44,7 +44,7 @@ namespace jalrinia
 
         private void Button3_Click(object sender, EventArgs e)
         {
-            float money=0, slmo, chmo;
+            float money=0, slmo, chmo=0;
 
             // Conversions.ToSingle throws when the text is empty or not numeric, and nothing here
             // catches it, so both boxes must hold numbers before the rest runs.
@@ -57,9 +57,9 @@ namespace jalrinia
                 // The product is computed as a double and narrowed to float; for example, 80000
                 // sales gives 80000 * 0.015 = 1200.
                 chmo = Convert.ToSingle(slmo * 0.015);
-                Microsoft.VisualBasic.Interaction.MsgBox
-                    ("เงินเดือน :" + money, Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "รวมเงิน");
             }
+            Microsoft.VisualBasic.Interaction.MsgBox
+                ("เงินเดือน :" + (money + chmo), Microsoft.VisualBasic.MsgBoxStyle.OkOnly, "รวมเงิน");
         }
 
         private void Button4_Click(object sender, EventArgs e)

@@ -135,17 +135,14 @@ namespace JALRINIA.Tests
         }
 
         [Theory]
-        [InlineData("80000", 1)]
-        [InlineData("70000", 0)]
-        public void CalculateShowsSalaryOnlyForSalesAbove70000(string sales, int boxes)
+        [InlineData("80000", "เงินเดือน :16200")]
+        [InlineData("70000", "เงินเดือน :15000")]
+        public void CalculateAddsCommissionForSalesAbove70000(string sales, string total)
         {
             var form = Start<Pract8>("Pract8");
             form.TextBox3.Text = "15000";
             form.TextBox4.Text = sales;
-            var shown = Answer("OK", form.Button3.PerformClick);
-            Assert.Equal(boxes, shown.Count);
-            foreach (var box in shown)
-                Assert.Equal(("รวมเงิน", "เงินเดือน :15000"), box);
+            Assert.Equal(("รวมเงิน", total), Assert.Single(Answer("OK", form.Button3.PerformClick)));
         }
     }
 }
