@@ -77,7 +77,7 @@ namespace jalrinia
 			GroupBox1.Controls.Add(Label1);
 			GroupBox1.Controls.Add(TextBox2);
 			GroupBox1.Controls.Add(TextBox1);
-			GroupBox1.Font = new Font("Microsoft Sans Serif", (float)11.25, FontStyle.Regular, GraphicsUnit.Point, ((byte)(222)));
+			GroupBox1.Font = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(222)));
 			GroupBox1.Location = new Point(12, 12);
 			GroupBox1.Name = "GroupBox1";
 			GroupBox1.Size = new Size(253, 223);
@@ -148,7 +148,7 @@ namespace jalrinia
 			GroupBox2.Controls.Add(Label4);
 			GroupBox2.Controls.Add(TextBox3);
 			GroupBox2.Controls.Add(Label3);
-			GroupBox2.Font = new Font("Microsoft Sans Serif", (float)11.25, FontStyle.Regular, GraphicsUnit.Point, ((byte)(222)));
+			GroupBox2.Font = new Font("Microsoft Sans Serif", 11.25F, FontStyle.Regular, GraphicsUnit.Point, ((byte)(222)));
 			GroupBox2.Location = new Point(329, 12);
 			GroupBox2.Name = "GroupBox2";
 			GroupBox2.Size = new Size(417, 479);
@@ -255,7 +255,7 @@ namespace jalrinia
 			// 
 			// Pract8
 			// 
-			AutoScaleDimensions = new SizeF((float)6, (float)13);
+			AutoScaleDimensions = new SizeF(6F, 13F);
 			AutoScaleMode = AutoScaleMode.Font;
 			ClientSize = new Size(1100, 727);
 			Controls.Add(GroupBox2);
