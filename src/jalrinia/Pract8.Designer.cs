@@ -277,15 +277,15 @@ namespace jalrinia
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = new EventHandler(Button2_Click);
+				EventHandler handler = new EventHandler(Button2_Click);
 				if (_Button2 != null)
 				{
-					_Button2.Click -= value1;
+					_Button2.Click -= handler;
 				}
 				_Button2 = value;
 				if (_Button2 != null)
 				{
-					_Button2.Click += value1;
+					_Button2.Click += handler;
 				}
 			}
 		}
@@ -298,15 +298,15 @@ namespace jalrinia
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = new EventHandler(Button1_Click);
+				EventHandler handler = new EventHandler(Button1_Click);
 				if (_Button1 != null)
 				{
-					_Button1.Click -= value1;
+					_Button1.Click -= handler;
 				}
 				_Button1 = value;
 				if (_Button1 != null)
 				{
-					_Button1.Click += value1;
+					_Button1.Click += handler;
 				}
 			}
 		}
@@ -328,15 +328,15 @@ namespace jalrinia
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = new EventHandler(Button4_Click);
+				EventHandler handler = new EventHandler(Button4_Click);
 				if (_Button4 != null)
 				{
-					_Button4.Click -= value1;
+					_Button4.Click -= handler;
 				}
 				_Button4 = value;
 				if (_Button4 != null)
 				{
-					_Button4.Click += value1;
+					_Button4.Click += handler;
 				}
 			}
 		}
@@ -349,15 +349,15 @@ namespace jalrinia
 			[MethodImpl(MethodImplOptions.Synchronized)]
 			set
 			{
-				EventHandler value1 = new EventHandler(Button3_Click);
+				EventHandler handler = new EventHandler(Button3_Click);
 				if (_Button3 != null)
 				{
-					_Button3.Click -= value1;
+					_Button3.Click -= handler;
 				}
 				_Button3 = value;
 				if (_Button3 != null)
 				{
-					_Button3.Click += value1;
+					_Button3.Click += handler;
 				}
 			}
 		}

@@ -136,15 +136,15 @@ namespace jalrinia
             [global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                global::System.EventHandler obj = Button1_Click;
+                global::System.EventHandler handler = Button1_Click;
                 if (_Button1 != null)
                 {
-                    _Button1.Click -= obj;
+                    _Button1.Click -= handler;
                 }
                 _Button1 = value;
                 if (_Button1 != null)
                 {
-                    _Button1.Click += obj;
+                    _Button1.Click += handler;
                 }
             }
         }
@@ -157,15 +157,15 @@ namespace jalrinia
             [global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                global::System.EventHandler obj = ListBox1_SelectedIndexChanged;
+                global::System.EventHandler handler = ListBox1_SelectedIndexChanged;
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.SelectedIndexChanged -= obj;
+                    _ListBox1.SelectedIndexChanged -= handler;
                 }
                 _ListBox1 = value;
                 if (_ListBox1 != null)
                 {
-                    _ListBox1.SelectedIndexChanged += obj;
+                    _ListBox1.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -178,15 +178,15 @@ namespace jalrinia
             [global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                global::System.EventHandler obj = ComboBox1_SelectedIndexChanged;
+                global::System.EventHandler handler = ComboBox1_SelectedIndexChanged;
                 if (_ComboBox1 != null)
                 {
-                    _ComboBox1.SelectedIndexChanged -= obj;
+                    _ComboBox1.SelectedIndexChanged -= handler;
                 }
                 _ComboBox1 = value;
                 if (_ComboBox1 != null)
                 {
-                    _ComboBox1.SelectedIndexChanged += obj;
+                    _ComboBox1.SelectedIndexChanged += handler;
                 }
             }
         }
@@ -199,15 +199,15 @@ namespace jalrinia
             [global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                global::System.EventHandler obj = Button2_Click;
+                global::System.EventHandler handler = Button2_Click;
                 if (_Button2 != null)
                 {
-                    _Button2.Click -= obj;
+                    _Button2.Click -= handler;
                 }
                 _Button2 = value;
                 if (_Button2 != null)
                 {
-                    _Button2.Click += obj;
+                    _Button2.Click += handler;
                 }
             }
         }
@@ -220,15 +220,15 @@ namespace jalrinia
             [global::System.Diagnostics.DebuggerNonUserCode()]
             set
             {
-                global::System.EventHandler obj = Button3_Click;
+                global::System.EventHandler handler = Button3_Click;
                 if (_Button3 != null)
                 {
-                    _Button3.Click -= obj;
+                    _Button3.Click -= handler;
                 }
                 _Button3 = value;
                 if (_Button3 != null)
                 {
-                    _Button3.Click += obj;
+                    _Button3.Click += handler;
                 }
             }
         }
