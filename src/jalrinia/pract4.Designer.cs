@@ -242,13 +242,10 @@ namespace jalrinia
             set { _Button4 = value; }
         }
 
-        private static global::System.Collections.Generic.List<global::System.WeakReference> __ENCList = new global::System.Collections.Generic.List<global::System.WeakReference>();
         [global::System.Diagnostics.DebuggerNonUserCode()]
         public pract4()
         {
             Load += new global::System.EventHandler(pract4_Load);
-            lock (__ENCList)
-                __ENCList.Add(new global::System.WeakReference(this));
             //This call is required by the Windows Form Designer.
             InitializeComponent();
         }
