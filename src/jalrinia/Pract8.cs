@@ -50,8 +50,7 @@ namespace jalrinia
             // catches it, so both boxes must hold numbers before the rest runs.
             money = Microsoft.VisualBasic.CompilerServices.Conversions.ToSingle(TextBox3.Text);
             slmo = Microsoft.VisualBasic.CompilerServices.Conversions.ToSingle(TextBox4.Text);
-            // The test is strictly greater than, so sales of exactly 70000 take the branch below
-            // only if raised.
+            // The test is strictly greater than, so sales of exactly 70000 earn no commission.
             if (slmo > 70000)
             {
                 // The product is computed as a double and narrowed to float; for example, 80000
